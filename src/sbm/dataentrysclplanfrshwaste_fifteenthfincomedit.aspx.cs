@@ -1,0 +1,71 @@
+using System;
+
+using System.Configuration;
+using System.Data;
+using System.Data.SqlClient;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.Web.Configuration;
+
+
+
+namespace sbm
+{
+    public partial class dataentrysclplanfrshwaste_fifteenthfincomedit : System.Web.UI.Page
+    {
+        /// <summary>
+        /// The code shown here never reads dbutil; every call into it goes through btnShow_Click or
+        /// Page_Load.
+        /// </summary>
+        DBUtils dbutil = new DBUtils();
+        static int yearid = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["year"]);
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            Server.ScriptTimeout = 1000000;
+            // The lists are bound only on the first request; on postbacks view state keeps the
+            // items and the user's selection.
+            if (!IsPostBack)
+            {
+                DataSet ds = new DataSet();
+                ds = dbutil.GetFinancialYear();
+                ddlfin_year.DataSource = ds;
+
+                ddlfin_year.DataTextField = "Fin_Year";
+                ddlfin_year.DataValueField = "Fin_Year";
+                ddlfin_year.DataBind();
+
+
+                DataSet ds25 = dbutil.GetInstallment();
+                ddlinstallment.DataSource = ds25;
+                ddlinstallment.DataTextField = "Installment";
+                // The text shown is the Installment name, but the value is the id, because
+                // btnShow_Click parses it as an integer.
+                ddlinstallment.DataValueField = "id";
+                ddlinstallment.DataBind();
+            }
+        }
+
+        protected void btnShow_Click(object sender, EventArgs e)
+        {
+            DataSet ds = new DataSet();
+
+            // The four selected values go straight through Convert.ToInt32, so an empty or
+            // non-numeric selection throws FormatException before the query runs.
+            ds = dbutil.GetFifteenthFinComByUlb(Convert.ToInt32(ddlULB.SelectedValue), Convert.ToInt32(ddlfin_year.SelectedValue), Convert.ToInt32(ddlinstallment.SelectedValue), Convert.ToInt32(ddlactivity.SelectedValue));
+            // Only the first row of the first table is used, so an empty result throws when
+            // indexing Rows[0]. The id is kept in Session so it outlives this request.
+            Session["FIFTEENTH_FIN_COM_CODE"] = ds.Tables[0].Rows[0]["Separate_Id"].ToString();
+            txtfifteenfincomtiedgrant.Text = ds.Tables[0].Rows[0]["tiedgrant_amt"].ToString();
+            txtfifteenfincomucamt.Text = ds.Tables[0].Rows[0]["uc_amt"].ToString();
+            txtplanned_phy.Text = ds.Tables[0].Rows[0]["ttl_plan_phy"].ToString();
+            txtplanned_fin.Text = ds.Tables[0].Rows[0]["ttl_plan_fin"].ToString();
+            txtimplemented_phy.Text = ds.Tables[0].Rows[0]["ttl_imple_phy"].ToString();
+            txtimplemented_fin.Text = ds.Tables[0].Rows[0]["ttl_imple_fin"].ToString();
+        }
+
+
+    }
+}
