@@ -2,12 +2,78 @@ using System.Drawing;
 using System.Web;
 using System.Web.SessionState;
 using System.Web.UI;
+using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 namespace ASP
 {
     public partial class dataentrysclplanfrshwaste_fifteenthfincomedit_aspx : sbm.dataentrysclplanfrshwaste_fifteenthfincomedit, IRequiresSessionState, IHttpHandler
     {
+        protected override void FrameworkInitialize()
+        {
+            base.FrameworkInitialize();
+            __BuildControlTree(this);
+        }
+
+        /// <summary>
+        /// Adds the document head, the server form and the closing tags. The form holds the
+        /// ScriptManager that the UpdatePanels need, then the side menu and the data-entry area.
+        /// </summary>
+        private void __BuildControlTree(Control container)
+        {
+            IParserAccessor parser = container;
+            parser.AddParsedSubObject(__BuildControl__control1());
+            parser.AddParsedSubObject(__BuildControlform1());
+            parser.AddParsedSubObject(__BuildControl__control266());
+        }
+
+        private LiteralControl __BuildControl__control1()
+        {
+            // busyFunc() shows the wait cursor while Show Data posts back and returns true, so the
+            // postback goes on.
+            return new LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>Data Updation - Scale up Plan for Fresh Waste - 15th Finance Commission Grant</title>\r\n    <script type=\"text/javascript\">\r\n        function busyFunc() {\r\n            document.body.style.cursor = \"wait\";\r\n            return true;\r\n        }\r\n    </script>\r\n</head>\r\n<body>\r\n");
+        }
+
+        private HtmlForm __BuildControlform1()
+        {
+            HtmlForm form = new HtmlForm();
+            form.ID = "form1";
+            IParserAccessor parser = form;
+            parser.AddParsedSubObject(new ScriptManager());
+            parser.AddParsedSubObject(__BuildControl__control201());
+            parser.AddParsedSubObject(__BuildControlA923());
+            parser.AddParsedSubObject(__BuildControl__control203());
+            parser.AddParsedSubObject(__BuildControlLi4());
+            parser.AddParsedSubObject(__BuildControl__control219());
+            parser.AddParsedSubObject(__BuildControl__control220());
+            parser.AddParsedSubObject(__BuildControlUpdatePanel4());
+            parser.AddParsedSubObject(__BuildControl__control248());
+            parser.AddParsedSubObject(__BuildControlbtnShow());
+            parser.AddParsedSubObject(__BuildControl__control249());
+            parser.AddParsedSubObject(__BuildControl__control250());
+            parser.AddParsedSubObject(__BuildControlUpdatePanel1());
+            parser.AddParsedSubObject(__BuildControl__control265());
+            return form;
+        }
+
+        /// <summary>
+        /// Opens the side menu's containers and the list item that control203 closes after A923;
+        /// control220 closes the containers.
+        /// </summary>
+        private LiteralControl __BuildControl__control201()
+        {
+            return new LiteralControl("\r\n<div>\r\n\t<div>\r\n\t\t<div>\r\n\t\t\t<ul>\r\n\t\t\t\t<li>\r\n\t\t\t\t\t<ul>\r\n\t\t\t\t\t\t<li>");
+        }
+
+        /// <summary>
+        /// No Page Inspector is attached here, so each record goes to the page's ASP.NET trace:
+        /// control type, offset, length and whether it is literal text.
+        /// </summary>
+        private void __PageInspector_SetTraceData(object[] data)
+        {
+            Trace.Write("PageInspector", string.Format("{0} {1} {2} {3}", data[0].GetType().Name, data[2], data[3], data[4]));
+        }
+
         /// <summary>
         /// Fills the activity list with a fixed set of eight items. Their values are later parsed
         /// with Convert.ToInt32 in btnShow_Click, so each value must be an integer.
@@ -406,6 +472,27 @@ namespace ASP
             LiteralControl literal = new LiteralControl(" \r\n                                                </td>\r\n                                            </tr>\r\n                                            \r\n                                            </table>\r\n                                    ");
             literal.TemplateControl = this;
             return literal;
+        }
+
+        private UpdatePanel __BuildControlUpdatePanel1()
+        {
+            UpdatePanel panel = new UpdatePanel();
+            panel.ContentTemplate = new CompiledTemplateBuilder(__BuildControl__control251);
+            panel.ID = "UpdatePanel1";
+            return panel;
+        }
+
+        /// <summary>
+        /// Closes the content divs that control220 opens.
+        /// </summary>
+        private LiteralControl __BuildControl__control265()
+        {
+            return new LiteralControl("\r\n\t\t</div>\r\n\t</div>\r\n");
+        }
+
+        private LiteralControl __BuildControl__control266()
+        {
+            return new LiteralControl("\r\n</body>\r\n</html>\r\n");
         }
 
         /// <summary>

@@ -45,6 +45,13 @@ namespace sbm
                 // btnShow_Click parses it as an integer.
                 ddlinstallment.DataValueField = "id";
                 ddlinstallment.DataBind();
+
+
+                DataSet dsULB = dbutil.GetULB();
+                ddlULB.DataSource = dsULB;
+                ddlULB.DataTextField = "ulb_name";
+                ddlULB.DataValueField = "ulb_id";
+                ddlULB.DataBind();
             }
         }
 
