@@ -785,6 +785,7 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Providing Water Supply to Public/Community Toilets";
+            @__ctrl.Value = "1";
             return @__ctrl;
         }
         
@@ -792,67 +793,68 @@ namespace ASP {
         private System.Web.UI.WebControls.ListItem __BuildControl__control238() {
             System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new System.Web.UI.WebControls.ListItem();
-            // The text is split over two concatenated constants. The resulting value is the joined
+            // The text is split over two concatenated constants. The resulting text is the joined
             // sentence, with one space between "shed" and "for".
             @__ctrl.Text = "Setting up primary collection & transportation (C&T) systems, workshop/car shed" +
                 " for SWM vehicles including modernization of existing systems";
+            @__ctrl.Value = "2";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control239() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            // Text-only item, so its value equals this text.
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Procurement of Households/Community bins";
+            @__ctrl.Value = "3";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control240() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            // Text-only item, so its value equals this text.
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Procurement of equipments for Conservancy Workers";
+            @__ctrl.Value = "4";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control241() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            // Text-only item, so its value equals this text.
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Procurement of vehicles for Secondary Transportation";
+            @__ctrl.Value = "5";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control242() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            // Text-only item, so its value equals this text.
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Developing infrastructure for car shed and car washing for SWM vehicles";
+            @__ctrl.Value = "6";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control243() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            // Text-only item. Its value is the text exactly as spelled here, and any lookup by
-            // value has to use the same spelling.
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Godwon for storing equipments for Conservancy Workers";
+            @__ctrl.Value = "7";
             return @__ctrl;
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.ListItem __BuildControl__control244() {
             System.Web.UI.WebControls.ListItem @__ctrl;
-            // Joined from two constants. The value is the whole sentence, including the trailing
+            // Joined from two constants. The text is the whole sentence, including the trailing
             // full stop.
             @__ctrl = new System.Web.UI.WebControls.ListItem();
             @__ctrl.Text = "Viability gap funding for several components of Swachh Bharat Mission/ Mission " +
                 "Nirmal Bangla-Urban 2.0.";
+            @__ctrl.Value = "8";
             return @__ctrl;
         }
     }
