@@ -18,7 +18,7 @@ pg_ctlcluster "$version" main status > /dev/null || pg_ctlcluster "$version" mai
 sql() { runuser -u postgres -- psql -qtA -c "$1"; }
 [ "$(sql "SELECT 1 FROM pg_roles WHERE rolname = 'sbm'")" = 1 ] || sql "CREATE ROLE sbm LOGIN PASSWORD 'sbm'"
 [ "$(sql "SELECT 1 FROM pg_database WHERE datname = 'sbm'")" = 1 ] || sql "CREATE DATABASE sbm OWNER sbm"
-PGPASSWORD=sbm psql -h 127.0.0.1 -U sbm -d sbm -q -v ON_ERROR_STOP=1 -f db/schema.sql
+PGPASSWORD=sbm PGOPTIONS="-c client_min_messages=warning" psql -h 127.0.0.1 -U sbm -d sbm -q -v ON_ERROR_STOP=1 -f db/schema.sql
 
 dotnet build src/sbm.csproj -nologo -v quiet
 
