@@ -22,6 +22,8 @@ namespace sbm.Tests
         static readonly string ConnectionString = XDocument.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Web.config"))
             .Descendants("connectionStrings").Elements("add").First().Attribute("connectionString").Value;
 
+        const string DeleteFigures = "DELETE FROM fifteenth_fin_com WHERE ulb_id = 2 AND fin_year = 2022";
+
         readonly HttpClient client = new HttpClient();
 
         [Fact]
@@ -53,7 +55,7 @@ namespace sbm.Tests
             }
             finally
             {
-                Execute("DELETE FROM fifteenth_fin_com WHERE ulb_id = 2 AND fin_year = 2022");
+                Execute(DeleteFigures);
             }
         }
 
@@ -68,7 +70,7 @@ namespace sbm.Tests
             }
             finally
             {
-                Execute("DELETE FROM fifteenth_fin_com WHERE ulb_id = 2 AND fin_year = 2022");
+                Execute(DeleteFigures);
             }
         }
 
@@ -77,7 +79,7 @@ namespace sbm.Tests
         /// </summary>
         static void SaveFigures()
         {
-            Execute("DELETE FROM fifteenth_fin_com WHERE ulb_id = 2 AND fin_year = 2022;"
+            Execute(DeleteFigures + ";"
                 + " INSERT INTO fifteenth_fin_com (ulb_id, fin_year, installment_id, activity_id, tiedgrant_amt, uc_amt, ttl_plan_phy, ttl_plan_fin, ttl_imple_phy, ttl_imple_fin) VALUES"
                 + " (2, 2022, 1, 3, 21, 22, 23, 24, 25, 26), (2, 2022, 2, 2, 31, 32, 33, 34, 35, 36), (2, 2022, 1, 2, 11, 12, 13, 14, 15, 16)");
         }
