@@ -35,7 +35,7 @@ INSERT INTO ulb (ulb_id, ulb_name) VALUES
     (3, 'Howrah Municipal Corporation')
 ON CONFLICT DO NOTHING;
 
-INSERT INTO fin_year (fin_year) VALUES (2020), (2021), (2022), (2024) ON CONFLICT DO NOTHING;
+INSERT INTO fin_year (fin_year) VALUES (2020), (2021), (2022), (2023), (2024) ON CONFLICT DO NOTHING;
 
 INSERT INTO installment (id, installment) VALUES
     (1, '1st Installment'),

@@ -33,6 +33,7 @@ namespace sbm.Tests
 
             Assert.Equal(Rows("SELECT ulb_id, ulb_name FROM ulb ORDER BY ulb_name"), Options(html, "ddlULB"));
             Assert.Equal(Rows("SELECT fin_year, fin_year FROM fin_year ORDER BY fin_year"), Options(html, "ddlfin_year"));
+            Assert.Contains("<option value=\"2023\">2023</option>", html);
             Assert.Equal(Rows("SELECT id, installment FROM installment ORDER BY id"), Options(html, "ddlinstallment"));
             Assert.NotEmpty(Options(html, "ddlULB"));
             Assert.DoesNotContain("2020-2021", html);
@@ -52,6 +53,10 @@ namespace sbm.Tests
                 string html = await ShowData("txtplanned_phy", "");
                 string[] boxes = { "txtfifteenfincomtiedgrant", "txtfifteenfincomucamt", "txtplanned_phy", "txtplanned_fin", "txtimplemented_phy", "txtimplemented_fin" };
                 Assert.Equal(new[] { "11.00", "12.00", "13.00", "14.00", "15.00", "16.00" }, boxes.Select(box => Value(html, box)));
+
+                // A choice with no saved row empties the boxes, one of them posted back filled.
+                html = await ShowData("txtplanned_phy", "13.00", "5");
+                Assert.All(boxes, box => Assert.Equal("", Value(html, box)));
             }
             finally
             {
@@ -86,10 +91,10 @@ namespace sbm.Tests
 
         /// <summary>
         /// Posts the form as a browser does, with the view state and event validation of a GET:
-        /// ULB 2, 2022, the 1st installment and the second activity, one figure box typed in, and
+        /// ULB 2, 2022, the 1st installment and the given activity, one figure box typed in, and
         /// Show Data pressed.
         /// </summary>
-        async Task<string> ShowData(string box, string text)
+        async Task<string> ShowData(string box, string text, string activity = "2")
         {
             string html = await client.GetStringAsync(Page);
             var form = Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\"").Cast<Match>()
@@ -97,7 +102,7 @@ namespace sbm.Tests
             form["ddlULB"] = "2";
             form["ddlfin_year"] = "2022";
             form["ddlinstallment"] = "1";
-            form["ddlactivity"] = "2";
+            form["ddlactivity"] = activity;
             form[box] = text;
             form["btnShow"] = "Show Data";
             HttpResponseMessage response = await client.PostAsync(Page, new FormUrlEncodedContent(form));

@@ -640,6 +640,7 @@ namespace ASP {
             System.Web.UI.WebControls.ListItem __ctrl3;
             __ctrl3 = this.__BuildControl__control227();
             __ctrl.Add(__ctrl3);
+            __ctrl.Add(new System.Web.UI.WebControls.ListItem("2023-2024"));
             System.Web.UI.WebControls.ListItem __ctrl4;
             __ctrl4 = this.__BuildControl__control228();
             __ctrl.Add(__ctrl4);

@@ -62,8 +62,19 @@ namespace sbm
             // The four selected values go straight through Convert.ToInt32, so an empty or
             // non-numeric selection throws FormatException before the query runs.
             ds = dbutil.GetFifteenthFinComByUlb(Convert.ToInt32(ddlULB.SelectedValue), Convert.ToInt32(ddlfin_year.SelectedValue), Convert.ToInt32(ddlinstallment.SelectedValue), Convert.ToInt32(ddlactivity.SelectedValue));
-            // Only the first row of the first table is used, so an empty result throws when
-            // indexing Rows[0]. The id is kept in Session so it outlives this request.
+            // Only the first row of the first table is used. With no saved row the six boxes are
+            // emptied and no id is kept; else the id is kept in Session so it outlives this request.
+            if (ds.Tables[0].Rows.Count == 0)
+            {
+                Session.Remove("FIFTEENTH_FIN_COM_CODE");
+                txtfifteenfincomtiedgrant.Text = "";
+                txtfifteenfincomucamt.Text = "";
+                txtplanned_phy.Text = "";
+                txtplanned_fin.Text = "";
+                txtimplemented_phy.Text = "";
+                txtimplemented_fin.Text = "";
+                return;
+            }
             Session["FIFTEENTH_FIN_COM_CODE"] = ds.Tables[0].Rows[0]["Separate_Id"].ToString();
             txtfifteenfincomtiedgrant.Text = ds.Tables[0].Rows[0]["tiedgrant_amt"].ToString();
             txtfifteenfincomucamt.Text = ds.Tables[0].Rows[0]["uc_amt"].ToString();
