@@ -15,10 +15,6 @@ namespace sbm
 {
     public partial class dataentrysclplanfrshwaste_fifteenthfincomedit : System.Web.UI.Page
     {
-        /// <summary>
-        /// The code shown here never reads dbutil; every call into it goes through btnShow_Click or
-        /// Page_Load.
-        /// </summary>
         DBUtils dbutil = new DBUtils();
         static int yearid = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["year"]);
 
@@ -29,8 +25,7 @@ namespace sbm
             // items and the user's selection.
             if (!IsPostBack)
             {
-                DataSet ds = new DataSet();
-                ds = dbutil.GetFinancialYear();
+                DataSet ds = dbutil.GetFinancialYear();
                 ddlfin_year.DataSource = ds;
 
                 ddlfin_year.DataTextField = "Fin_Year";
@@ -38,8 +33,8 @@ namespace sbm
                 ddlfin_year.DataBind();
 
 
-                DataSet ds25 = dbutil.GetInstallment();
-                ddlinstallment.DataSource = ds25;
+                DataSet dsInstallment = dbutil.GetInstallment();
+                ddlinstallment.DataSource = dsInstallment;
                 ddlinstallment.DataTextField = "Installment";
                 // The text shown is the Installment name, but the value is the id, because
                 // btnShow_Click parses it as an integer.
@@ -57,11 +52,9 @@ namespace sbm
 
         protected void btnShow_Click(object sender, EventArgs e)
         {
-            DataSet ds = new DataSet();
-
             // The four selected values go straight through Convert.ToInt32, so an empty or
             // non-numeric selection throws FormatException before the query runs.
-            ds = dbutil.GetFifteenthFinComByUlb(Convert.ToInt32(ddlULB.SelectedValue), Convert.ToInt32(ddlfin_year.SelectedValue), Convert.ToInt32(ddlinstallment.SelectedValue), Convert.ToInt32(ddlactivity.SelectedValue));
+            DataSet ds = dbutil.GetFifteenthFinComByUlb(Convert.ToInt32(ddlULB.SelectedValue), Convert.ToInt32(ddlfin_year.SelectedValue), Convert.ToInt32(ddlinstallment.SelectedValue), Convert.ToInt32(ddlactivity.SelectedValue));
             // Only the first row of the first table is used. With no saved row the six boxes are
             // emptied and no id is kept; else the id is kept in Session so it outlives this request.
             if (ds.Tables[0].Rows.Count == 0)
