@@ -33,12 +33,10 @@ namespace ASP {
             // A relative HRef, so the browser resolves it against the folder of the current page.
             // Moving this page to another folder changes where the link points.
             @__ctrl.HRef = "reportscaleupplanlegacywaste_dtlrdf.aspx";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control202();
             // Children added through IParserAccessor become the anchor's content in the order they
             // are added. Here the single caption literal is that content.
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control202());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -106,10 +104,8 @@ namespace ASP {
             this.A1200 = @__ctrl;
             @__ctrl.ID = "A1200";
             @__ctrl.HRef = "freshwaste_plantmaster.aspx";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control205();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control205());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -155,10 +151,8 @@ namespace ASP {
             this.A1201 = @__ctrl;
             @__ctrl.ID = "A1201";
             @__ctrl.HRef = "freshwaste_totaltarget.aspx";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control207();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control207());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -206,10 +200,8 @@ namespace ASP {
             this.A1202 = @__ctrl;
             @__ctrl.ID = "A1202";
             @__ctrl.HRef = "freshwaste_weeklytarget.aspx";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control209();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control209());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -255,10 +247,8 @@ namespace ASP {
             this.A1203 = @__ctrl;
             @__ctrl.ID = "A1203";
             @__ctrl.HRef = "freshwaste_weeklyachievement.aspx";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control211();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control211());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -304,10 +294,8 @@ namespace ASP {
             this.A1205 = @__ctrl;
             @__ctrl.ID = "A1205";
             @__ctrl.HRef = "freshwaste_reportplant.aspx";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control213();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control213());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -353,10 +341,8 @@ namespace ASP {
             this.A1204 = @__ctrl;
             @__ctrl.ID = "A1204";
             @__ctrl.HRef = "";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control215();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control215());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -402,10 +388,8 @@ namespace ASP {
             this.A1206 = @__ctrl;
             @__ctrl.ID = "A1206";
             @__ctrl.HRef = "";
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control217();
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control217());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -441,56 +425,26 @@ namespace ASP {
             // The "dropdown" class is set as a plain attribute, so it is rendered exactly as
             // written.
             @__ctrl.Attributes.Add("class", "dropdown");
-            System.Web.UI.LiteralControl __ctrl1;
-            __ctrl1 = this.__BuildControl__control204();
             // Every child below is added to the same parser in a fixed order: opening literal,
             // then alternating anchor and separator, then the closing literal. Render order
             // follows this add order, so swapping two calls moves a link or breaks the list
             // nesting.
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            __parser.AddParsedSubObject(__ctrl1);
-            System.Web.UI.HtmlControls.HtmlAnchor __ctrl2;
-            __ctrl2 = this.__BuildControlA1200();
-            __parser.AddParsedSubObject(__ctrl2);
-            System.Web.UI.LiteralControl __ctrl3;
-            __ctrl3 = this.__BuildControl__control206();
-            __parser.AddParsedSubObject(__ctrl3);
-            System.Web.UI.HtmlControls.HtmlAnchor __ctrl4;
-            __ctrl4 = this.__BuildControlA1201();
-            __parser.AddParsedSubObject(__ctrl4);
-            System.Web.UI.LiteralControl __ctrl5;
-            __ctrl5 = this.__BuildControl__control208();
-            __parser.AddParsedSubObject(__ctrl5);
-            System.Web.UI.HtmlControls.HtmlAnchor __ctrl6;
-            __ctrl6 = this.__BuildControlA1202();
-            __parser.AddParsedSubObject(__ctrl6);
-            System.Web.UI.LiteralControl __ctrl7;
-            __ctrl7 = this.__BuildControl__control210();
-            __parser.AddParsedSubObject(__ctrl7);
-            System.Web.UI.HtmlControls.HtmlAnchor __ctrl8;
-            __ctrl8 = this.__BuildControlA1203();
-            __parser.AddParsedSubObject(__ctrl8);
-            System.Web.UI.LiteralControl __ctrl9;
-            __ctrl9 = this.__BuildControl__control212();
-            __parser.AddParsedSubObject(__ctrl9);
-            System.Web.UI.HtmlControls.HtmlAnchor __ctrl10;
-            __ctrl10 = this.__BuildControlA1205();
-            __parser.AddParsedSubObject(__ctrl10);
-            System.Web.UI.LiteralControl __ctrl11;
-            __ctrl11 = this.__BuildControl__control214();
-            __parser.AddParsedSubObject(__ctrl11);
-            System.Web.UI.HtmlControls.HtmlAnchor __ctrl12;
-            __ctrl12 = this.__BuildControlA1204();
-            __parser.AddParsedSubObject(__ctrl12);
-            System.Web.UI.LiteralControl __ctrl13;
-            __ctrl13 = this.__BuildControl__control216();
-            __parser.AddParsedSubObject(__ctrl13);
-            System.Web.UI.HtmlControls.HtmlAnchor __ctrl14;
-            __ctrl14 = this.__BuildControlA1206();
-            __parser.AddParsedSubObject(__ctrl14);
-            System.Web.UI.LiteralControl __ctrl15;
-            __ctrl15 = this.__BuildControl__control218();
-            __parser.AddParsedSubObject(__ctrl15);
+            System.Web.UI.IParserAccessor __parser = @__ctrl;
+            __parser.AddParsedSubObject(this.__BuildControl__control204());
+            __parser.AddParsedSubObject(this.__BuildControlA1200());
+            __parser.AddParsedSubObject(this.__BuildControl__control206());
+            __parser.AddParsedSubObject(this.__BuildControlA1201());
+            __parser.AddParsedSubObject(this.__BuildControl__control208());
+            __parser.AddParsedSubObject(this.__BuildControlA1202());
+            __parser.AddParsedSubObject(this.__BuildControl__control210());
+            __parser.AddParsedSubObject(this.__BuildControlA1203());
+            __parser.AddParsedSubObject(this.__BuildControl__control212());
+            __parser.AddParsedSubObject(this.__BuildControlA1205());
+            __parser.AddParsedSubObject(this.__BuildControl__control214());
+            __parser.AddParsedSubObject(this.__BuildControlA1204());
+            __parser.AddParsedSubObject(this.__BuildControl__control216());
+            __parser.AddParsedSubObject(this.__BuildControlA1206());
+            __parser.AddParsedSubObject(this.__BuildControl__control218());
             __PageInspector_SetTraceData(new object [] {
                 @__ctrl, 
                 null, 
@@ -631,19 +585,11 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control224(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control225();
-            __ctrl.Add(__ctrl1);
-            System.Web.UI.WebControls.ListItem __ctrl2;
-            __ctrl2 = this.__BuildControl__control226();
-            __ctrl.Add(__ctrl2);
-            System.Web.UI.WebControls.ListItem __ctrl3;
-            __ctrl3 = this.__BuildControl__control227();
-            __ctrl.Add(__ctrl3);
+            __ctrl.Add(this.__BuildControl__control225());
+            __ctrl.Add(this.__BuildControl__control226());
+            __ctrl.Add(this.__BuildControl__control227());
             __ctrl.Add(new System.Web.UI.WebControls.ListItem("2023-2024"));
-            System.Web.UI.WebControls.ListItem __ctrl4;
-            __ctrl4 = this.__BuildControl__control228();
-            __ctrl.Add(__ctrl4);
+            __ctrl.Add(this.__BuildControl__control228());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -724,18 +670,10 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void __BuildControl__control230(System.Web.UI.WebControls.ListItemCollection __ctrl) {
-            System.Web.UI.WebControls.ListItem __ctrl1;
-            __ctrl1 = this.__BuildControl__control231();
-            __ctrl.Add(__ctrl1);
-            System.Web.UI.WebControls.ListItem __ctrl2;
-            __ctrl2 = this.__BuildControl__control232();
-            __ctrl.Add(__ctrl2);
-            System.Web.UI.WebControls.ListItem __ctrl3;
-            __ctrl3 = this.__BuildControl__control233();
-            __ctrl.Add(__ctrl3);
-            System.Web.UI.WebControls.ListItem __ctrl4;
-            __ctrl4 = this.__BuildControl__control234();
-            __ctrl.Add(__ctrl4);
+            __ctrl.Add(this.__BuildControl__control231());
+            __ctrl.Add(this.__BuildControl__control232());
+            __ctrl.Add(this.__BuildControl__control233());
+            __ctrl.Add(this.__BuildControl__control234());
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
